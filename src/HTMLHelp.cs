@@ -1,0 +1,99 @@
+using System;
+using AspenTech.HtmlHelp.HelpIntegration;
+using Microsoft.Practices.Unity;
+using Microsoft.Win32;
+
+namespace FnetResources
+{
+    public static class HTMLHelp
+    {
+        private static IHtmlHelpHelper htmlHelpHelper = null;
+        private static string htmlHelpSeltExtractor = string.Empty;
+        private static string uriHtmlHelpSite = null;
+        private static int htmlHelpShowWhatsNew = 0;
+
+        public static bool ShowWhatsNewOnLoad()
+        {
+            if (htmlHelpShowWhatsNew==1)
+            {
+                return true;
+            }
+            return false;
+        }
+
+        public static void initHelpSystem(IUnityContainer Container)
+        {
+            bool completeHtmlHelpSystem = false;
+            string baseApplicationVersion = "38.0.0.380".Split('.')[0] + "." + "38.0.0.380".Split('.')[1];
+            string strRegistryCommonKeyLocation = @"HKEY_LOCAL_MACHINE\SOFTWARE\AspenTech\Aspen Flare System Analyzer\" + @baseApplicationVersion;
+            // Registry.GetValue returns null when the key itself is missing, and the default only
+            // when the key exists without the value.
+            uriHtmlHelpSite = (string)Registry.GetValue(strRegistryCommonKeyLocation, "HTMLHelpRoot", string.Empty);
+            htmlHelpSeltExtractor = (string)Registry.GetValue(strRegistryCommonKeyLocation, "HTMLHelpExtractor", string.Empty);
+
+            try
+            {
+                // A null result means the per-user key is missing, which is treated as a first
+                // run.
+                object value = Registry.GetValue(@"HKEY_CURRENT_USER\SOFTWARE\AspenTech\Aspen Flare System Analyzer\" + @baseApplicationVersion, "ShowWhatsNew", string.Empty);
+                if (value == null)
+                {
+                    // The flag is set before writing the marker, so a failed write still shows
+                    // what's new this session.
+                    htmlHelpShowWhatsNew = 1;
+                    RegistryKey key1 = Registry.CurrentUser.CreateSubKey(@"SOFTWARE\AspenTech\Aspen Flare System Analyzer\" + @baseApplicationVersion, RegistryKeyPermissionCheck.ReadWriteSubTree);
+                    // Writing 0 marks the display as done, so later runs take the else branch
+                    // regardless of the stored value.
+                    key1.SetValue("ShowWhatsNew", 0, RegistryValueKind.DWord);
+                    key1.Close();
+                }
+                else
+                {
+                    htmlHelpShowWhatsNew = 0;
+                }
+            }
+            catch (UnauthorizedAccessException)
+            {
+                // Just eat this; this isn't the end of the world if HTML help fails to initialize
+            }
+
+            // Must run before HtmlHelpExecuted or closeHelpSystem; otherwise htmlHelpHelper stays
+            // null.
+            htmlHelpHelper = Container.Resolve<IHtmlHelpHelper>("NewInstances");
+            htmlHelpHelper.InitHtmlHelpSystem("Aspen Flare System Analyzer", "V12", baseApplicationVersion, uriHtmlHelpSite, string.Empty, htmlHelpSeltExtractor, completeHtmlHelpSystem);
+        }
+
+        public static void HtmlHelpExecuted(int helpid)
+        {
+            // Negative ids mean no help topic and are ignored silently.
+            if (helpid < 0)
+            {
+                return;
+            }
+
+            try
+            {
+                // The id is appended as a context-sensitive fragment to the registry help root,
+                // e.g. root + "#cshid=42".
+                string fullUriStr = uriHtmlHelpSite + "#cshid=" + helpid.ToString();
+                htmlHelpHelper.HtmlHelpDisplayF1Link(fullUriStr);
+            }
+            catch (Exception ex)
+            {
+                Console.WriteLine("Unable to display help ID: {0}", helpid);
+                Console.WriteLine(ex.StackTrace);
+            }
+        }
+
+        public static void closeHelpSystem()
+        {
+            if (htmlHelpHelper != null)
+            {
+                htmlHelpHelper.HtmlHelpDispose();
+                // Cleared so a second close does nothing and a later init can create a fresh
+                // instance.
+                htmlHelpHelper = null;
+            }
+        }
+    }
+}
