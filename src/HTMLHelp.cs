@@ -1,6 +1,6 @@
 using System;
 using AspenTech.HtmlHelp.HelpIntegration;
-using Microsoft.Practices.Unity;
+using Unity;
 using Microsoft.Win32;
 
 namespace FnetResources
@@ -35,7 +35,7 @@ namespace FnetResources
             {
                 // A null result means the per-user key is missing, which is treated as a first
                 // run.
-                object value = Registry.GetValue(@"HKEY_CURRENT_USER\SOFTWARE\AspenTech\Aspen Flare System Analyzer\" + @baseApplicationVersion, "ShowWhatsNew", string.Empty);
+                object value = Registry.CurrentUser.OpenSubKey(@"SOFTWARE\AspenTech\Aspen Flare System Analyzer\" + @baseApplicationVersion)?.GetValue("ShowWhatsNew", string.Empty);
                 if (value == null)
                 {
                     // The flag is set before writing the marker, so a failed write still shows
