@@ -68,6 +68,7 @@ namespace FnetResources.Tests
             finally
             {
                 Registry.LocalMachine.DeleteSubKeyTree(HelpKey, false);
+                Registry.CurrentUser.DeleteSubKeyTree(HelpKey, false);
             }
         }
 
