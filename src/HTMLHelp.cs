@@ -35,7 +35,11 @@ namespace FnetResources
             {
                 // A null result means the per-user key is missing, which is treated as a first
                 // run.
-                object value = Registry.CurrentUser.OpenSubKey(@"SOFTWARE\AspenTech\Aspen Flare System Analyzer\" + @baseApplicationVersion)?.GetValue("ShowWhatsNew", string.Empty);
+                object value;
+                using (RegistryKey userKey = Registry.CurrentUser.OpenSubKey(@"SOFTWARE\AspenTech\Aspen Flare System Analyzer\" + @baseApplicationVersion))
+                {
+                    value = userKey?.GetValue("ShowWhatsNew", string.Empty);
+                }
                 if (value == null)
                 {
                     // The flag is set before writing the marker, so a failed write still shows

@@ -308,7 +308,8 @@ namespace FnetResources
 
                         // If AspenTech exists but the nested OpenSubKey fails, the exception is
                         // caught below and the default folder is used.
-                        using (var setupKey = key.OpenSubKey(AspenTech).OpenSubKey("Setup"))
+                        using (var aspenTechKey = key.OpenSubKey(AspenTech))
+                        using (var setupKey = aspenTechKey.OpenSubKey("Setup"))
                         {
                             if (setupKey == null)
                             {
@@ -335,17 +336,18 @@ namespace FnetResources
         {
             get
             {
-                // The key handle is not disposed here, unlike in AspenWorkingFolder.
-                var key = Registry.LocalMachine.OpenSubKey(@"Software\Aspentech\Aspen Flare System Analyzer\27.0\AFSATOP");
-                if (key == null)
+                using (var key = Registry.LocalMachine.OpenSubKey(@"Software\Aspentech\Aspen Flare System Analyzer\27.0\AFSATOP"))
                 {
-                    return Path.Combine(ApplicationFolder, "Samples");
-                }
+                    if (key == null)
+                    {
+                        return Path.Combine(ApplicationFolder, "Samples");
+                    }
 
-                // Falls back to the application folder when the key exists but has no AFSATOP
-                // value.
-                var installPath = key.GetValue("AFSATOP", ApplicationFolder) as string;
-                return Path.Combine(installPath, "Samples");
+                    // Falls back to the application folder when the key exists but has no AFSATOP
+                    // value.
+                    var installPath = key.GetValue("AFSATOP", ApplicationFolder) as string;
+                    return Path.Combine(installPath, "Samples");
+                }
             }
         }
     }
