@@ -24,8 +24,8 @@ namespace FnetResources
         public static void initHelpSystem(IUnityContainer Container)
         {
             bool completeHtmlHelpSystem = false;
-            string baseApplicationVersion = "38.0.0.380".Split('.')[0] + "." + "38.0.0.380".Split('.')[1];
-            string strRegistryCommonKeyLocation = @"HKEY_LOCAL_MACHINE\SOFTWARE\AspenTech\Aspen Flare System Analyzer\" + @baseApplicationVersion;
+            string baseApplicationVersion = AppInfo.AssemblyVersion.Split('.')[0] + "." + AppInfo.AssemblyVersion.Split('.')[1];
+            string strRegistryCommonKeyLocation = @"HKEY_LOCAL_MACHINE\SOFTWARE\AspenTech\Aspen Flare System Analyzer\" + baseApplicationVersion;
             // Registry.GetValue returns null when the key itself is missing, and the default only
             // when the key exists without the value.
             uriHtmlHelpSite = (string)Registry.GetValue(strRegistryCommonKeyLocation, "HTMLHelpRoot", string.Empty);
@@ -36,7 +36,7 @@ namespace FnetResources
                 // A null result means the per-user key is missing, which is treated as a first
                 // run.
                 object value;
-                using (RegistryKey userKey = Registry.CurrentUser.OpenSubKey(@"SOFTWARE\AspenTech\Aspen Flare System Analyzer\" + @baseApplicationVersion))
+                using (RegistryKey userKey = Registry.CurrentUser.OpenSubKey(@"SOFTWARE\AspenTech\Aspen Flare System Analyzer\" + baseApplicationVersion))
                 {
                     value = userKey?.GetValue("ShowWhatsNew", string.Empty);
                 }
@@ -45,7 +45,7 @@ namespace FnetResources
                     // The flag is set before writing the marker, so a failed write still shows
                     // what's new this session.
                     htmlHelpShowWhatsNew = 1;
-                    RegistryKey key1 = Registry.CurrentUser.CreateSubKey(@"SOFTWARE\AspenTech\Aspen Flare System Analyzer\" + @baseApplicationVersion, RegistryKeyPermissionCheck.ReadWriteSubTree);
+                    RegistryKey key1 = Registry.CurrentUser.CreateSubKey(@"SOFTWARE\AspenTech\Aspen Flare System Analyzer\" + baseApplicationVersion, RegistryKeyPermissionCheck.ReadWriteSubTree);
                     // Writing 0 marks the display as done, so later runs take the else branch
                     // regardless of the stored value.
                     key1.SetValue("ShowWhatsNew", 0, RegistryValueKind.DWord);
