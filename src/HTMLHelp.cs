@@ -8,7 +8,7 @@ namespace FnetResources
     public static class HTMLHelp
     {
         private static IHtmlHelpHelper htmlHelpHelper = null;
-        private static string htmlHelpSeltExtractor = string.Empty;
+        private static string htmlHelpExtractor = string.Empty;
         private static string uriHtmlHelpSite = null;
         private static int htmlHelpShowWhatsNew = 0;
 
@@ -29,7 +29,7 @@ namespace FnetResources
             // Registry.GetValue returns null when the key itself is missing, and the default only
             // when the key exists without the value.
             uriHtmlHelpSite = (string)Registry.GetValue(strRegistryCommonKeyLocation, "HTMLHelpRoot", string.Empty);
-            htmlHelpSeltExtractor = (string)Registry.GetValue(strRegistryCommonKeyLocation, "HTMLHelpExtractor", string.Empty);
+            htmlHelpExtractor = (string)Registry.GetValue(strRegistryCommonKeyLocation, "HTMLHelpExtractor", string.Empty);
 
             try
             {
@@ -45,11 +45,11 @@ namespace FnetResources
                     // The flag is set before writing the marker, so a failed write still shows
                     // what's new this session.
                     htmlHelpShowWhatsNew = 1;
-                    RegistryKey key1 = Registry.CurrentUser.CreateSubKey(@"SOFTWARE\AspenTech\Aspen Flare System Analyzer\" + baseApplicationVersion, RegistryKeyPermissionCheck.ReadWriteSubTree);
+                    RegistryKey userKey = Registry.CurrentUser.CreateSubKey(@"SOFTWARE\AspenTech\Aspen Flare System Analyzer\" + baseApplicationVersion, RegistryKeyPermissionCheck.ReadWriteSubTree);
                     // Writing 0 marks the display as done, so later runs take the else branch
                     // regardless of the stored value.
-                    key1.SetValue("ShowWhatsNew", 0, RegistryValueKind.DWord);
-                    key1.Close();
+                    userKey.SetValue("ShowWhatsNew", 0, RegistryValueKind.DWord);
+                    userKey.Close();
                 }
                 else
                 {
@@ -64,7 +64,7 @@ namespace FnetResources
             // Must run before HtmlHelpExecuted or closeHelpSystem; otherwise htmlHelpHelper stays
             // null.
             htmlHelpHelper = Container.Resolve<IHtmlHelpHelper>("NewInstances");
-            htmlHelpHelper.InitHtmlHelpSystem("Aspen Flare System Analyzer", "V12", baseApplicationVersion, uriHtmlHelpSite, string.Empty, htmlHelpSeltExtractor, completeHtmlHelpSystem);
+            htmlHelpHelper.InitHtmlHelpSystem("Aspen Flare System Analyzer", "V12", baseApplicationVersion, uriHtmlHelpSite, string.Empty, htmlHelpExtractor, completeHtmlHelpSystem);
         }
 
         public static void HtmlHelpExecuted(int helpid)
